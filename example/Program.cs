@@ -1,6 +1,7 @@
 // Plays the engine's part: wakes AndroidAds, then each line of input is a restart, or closes a showing ad.
 using System;
 using System.Reflection;
+using UnityEngine;
 using UnityEngine.Advertisements;
 
 AndroidAds ads = new AndroidAds();
@@ -16,4 +17,5 @@ while ((line = Console.ReadLine()) != null)
     {
         Advertisement.Close(Enum.Parse<ShowResult>(line));
     }
+    MonoBehaviour.RunFrame();
 }

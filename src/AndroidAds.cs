@@ -43,6 +43,7 @@ public class AndroidAds : MonoBehaviour
             if (Advertisement.isReady(zone))
             {
                 Advertisement.Show(zone, options);
+                StartCoroutine(WaitForAd());
             }
             else
             {

@@ -1,12 +1,27 @@
 // A stand-in for the Unity engine and its ad service: only what AndroidAds and the example call.
 using System;
+using System.Collections;
 using System.Collections.Generic;
 
 namespace UnityEngine
 {
     public class SerializeField : Attribute { }
 
-    public class MonoBehaviour { }
+    public class MonoBehaviour
+    {
+        static List<IEnumerator> coroutines = new List<IEnumerator>();
+
+        public void StartCoroutine(IEnumerator routine)
+        {
+            if (routine.MoveNext())
+            {
+                coroutines.Add(routine);
+            }
+        }
+
+        // One frame: each running coroutine steps once, and the finished ones drop out.
+        public static void RunFrame() => coroutines.RemoveAll(routine => !routine.MoveNext());
+    }
 
     public static class PlayerPrefs
     {
@@ -28,7 +43,13 @@ namespace UnityEngine
 
     public static class Time
     {
-        public static float timeScale = 1f;
+        static float scale = 1f;
+
+        public static float timeScale
+        {
+            get => scale;
+            set { scale = value; Console.WriteLine("time scale " + value); }
+        }
     }
 }
 
